@@ -1,0 +1,22 @@
+using System.Windows.Forms;
+using System.Web.UI;
+using Microsoft.VisualBasic.CompilerServices;
+
+
+public enum FileExistsAction
+{
+    Overwrite,
+    Append,
+    Cancel
+}
+
+
+/// <summary>
+/// Member names match the HTTP method strings, so ToString yields GET, POST or HEAD.
+/// </summary>
+public enum HttpVerb
+{
+    GET,
+    POST,
+    HEAD
+}
