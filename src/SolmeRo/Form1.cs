@@ -70,7 +70,12 @@ namespace SolmeRo
 
         private void lv_content_SizeChanged(object sender, EventArgs e)
         {
-            setlvsiez();
+            // Autoscaling can resize the list inside InitializeComponent, before the constructor
+            // adds the three columns.
+            if (lv_content.Columns.Count == 3)
+            {
+                setlvsiez();
+            }
         }
         //设置列表宽度
         private void setlvsiez()

@@ -1,0 +1,19 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace SolmeRo
+{
+    /// <summary>
+    /// Lets a worker thread call a public method of a control by name on the control's own thread
+    /// and get back that method's result.
+    /// </summary>
+    public static class InvokeHelper
+    {
+        public static object Invoke(Control ctl, string methodName, params object[] args)
+        {
+            MethodInfo mi = ctl.GetType().GetMethod(methodName);
+            return ctl.Invoke(new Func<object>(() => mi.Invoke(ctl, args)));
+        }
+    }
+}
