@@ -36,9 +36,10 @@ namespace SolmeRo
         System.Text.Encoding en = null;
         string path = "";
         /// <summary>
-        /// Index of the last item matched by searchnext or searchpre; both read and move it.
+        /// Index of the last item matched by searchnext or searchpre, -1 before the first match;
+        /// both read and move it.
         /// </summary>
-        int curindex = 0;
+        int curindex = -1;
         Thread th_pt = null;
         /// <summary>
         /// Position in the emoticon list for getrandomface. It carries over between addfaces calls.
@@ -440,7 +441,7 @@ namespace SolmeRo
             foreach (ListViewItem it in lv_content.Items)
             {
                 it.BackColor = Color.White;
-                if (curindex < it.Index || it.Index == 0)
+                if (curindex < it.Index)
                 {
                     if (it.SubItems[1].Text.IndexOf(txt.Trim().ToLower()) != -1)
                     {
