@@ -13,7 +13,15 @@ namespace SolmeRo
         public static object Invoke(Control ctl, string methodName, params object[] args)
         {
             MethodInfo mi = ctl.GetType().GetMethod(methodName);
-            return ctl.Invoke(new Func<object>(() => mi.Invoke(ctl, args)));
+            try
+            {
+                return ctl.Invoke(new Func<object>(() => mi.Invoke(ctl, args)));
+            }
+            catch (InvalidOperationException) when (!ctl.IsHandleCreated)
+            {
+                // The window has closed, so there is no thread left to call on.
+                return null;
+            }
         }
     }
 }

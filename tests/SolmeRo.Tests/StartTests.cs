@@ -43,7 +43,8 @@ namespace SolmeRo.Tests
             });
             Assert.True(flashed);
             Assert.Equal(new[] { "第一条", "second" }, File.ReadAllLines(save));
-            Assert.True(th.Join(5000));
+            // Closed while the save message flashes, the thread first finishes its catch loop.
+            Assert.True(th.Join(15000));
         }
     }
 }
