@@ -27,7 +27,7 @@ namespace Microsoft.VisualBasic
 
         static IntPtr t2s = IntPtr.Zero;
 
-        public static string StrConv(string str, VbStrConv Conversion, int LocaleID = 0)
+        public static string StrConv(string str, VbStrConv Conversion, int LocaleID)
         {
             if (Conversion != VbStrConv.SimplifiedChinese)
             {
