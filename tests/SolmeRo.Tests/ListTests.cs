@@ -106,7 +106,10 @@ namespace SolmeRo.Tests
                 System.Drawing.Size full = f.Size;
                 Ui.Click(f, "btn_min");
                 Assert.Equal(new System.Drawing.Size(600, 200), f.Size);
-                Assert.Equal("完整模式", Ui.Find<Button>(f, "btn_min").Text);
+                Button back = Ui.Find<Button>(f, "btn_min");
+                Assert.Equal("完整模式", back.Text);
+                // The content follows the window, so the way back stays in sight.
+                Assert.True(f.ClientRectangle.Contains(f.RectangleToClient(back.RectangleToScreen(back.ClientRectangle))));
                 Ui.Click(f, "btn_min");
                 Assert.Equal(full, f.Size);
                 Assert.Equal("精简模式", Ui.Find<Button>(f, "btn_min").Text);
