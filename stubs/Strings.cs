@@ -6,7 +6,6 @@
  * Form1 calls, and only the conversion it asks for.
  */
 using System;
-using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Text;
 
@@ -48,13 +47,15 @@ namespace Microsoft.VisualBasic
             {
                 throw new InvalidOperationException("OpenCC could not convert the text.");
             }
-            List<byte> bytes = new List<byte>();
-            for (int i = 0; Marshal.ReadByte(output, i) != 0; i++)
+            int length = 0;
+            while (Marshal.ReadByte(output, length) != 0)
             {
-                bytes.Add(Marshal.ReadByte(output, i));
+                length++;
             }
+            byte[] bytes = new byte[length];
+            Marshal.Copy(output, bytes, 0, length);
             opencc_convert_utf8_free(output);
-            return Encoding.UTF8.GetString(bytes.ToArray());
+            return Encoding.UTF8.GetString(bytes);
         }
     }
 }

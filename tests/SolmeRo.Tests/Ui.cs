@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using SolmeRo;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
