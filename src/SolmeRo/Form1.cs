@@ -24,11 +24,16 @@ namespace SolmeRo
     {
         
         /// <summary>
-        /// Shared pool of ListViewItem references that getrandomone draws from and removes from. It
-        /// is only refilled when a caller clears it or finds it empty, so leftovers from one
-        /// operation can be drawn by the next.
+        /// Shared pool of ListViewItem references that getrandomone draws from and removes from.
+        /// Each caller clears it before filling it, so leftovers from one operation, which may
+        /// have been deleted since, are not drawn by the next.
         /// </summary>
         ArrayList arlist = new ArrayList();
+        /// <summary>
+        /// One generator for every draw of getrandomone; generators made in the same tick would
+        /// repeat the same numbers.
+        /// </summary>
+        Random seed = new Random();
         /// <summary>
         /// Encoding detected on the last import, reused by export. It stays null until a file is
         /// imported, and export then falls back to UTF-8.
@@ -130,7 +135,6 @@ namespace SolmeRo
                 int min = 0;
                 int max = arlist.Count;
                 int i = 0;
-                Random seed = new Random();
                 i = seed.Next(min, max);
                 randomone = arlist[i];
                 arlist.Remove(arlist[i]);
@@ -233,11 +237,12 @@ namespace SolmeRo
                 path = op.FileName.ToString();
                 if (!string.IsNullOrEmpty(path))
                 {
-                    FileStream f = new FileStream(path, FileMode.Open, FileAccess.Read);
-                    // Detects the encoding once from the raw bytes and stores it in the en field,
-                    // which later sets the export encoding.
-                    en = GetType(f);
-                    f.Close();
+                    using (FileStream f = new FileStream(path, FileMode.Open, FileAccess.Read))
+                    {
+                        // Detects the encoding once from the raw bytes and stores it in the en
+                        // field, which later sets the export encoding.
+                        en = GetType(f);
+                    }
                     StreamReader sr = new StreamReader(path, en);  
                     string str = "";
                     string tempstr = "";
@@ -300,11 +305,11 @@ namespace SolmeRo
             {
                 reVal = Encoding.UTF8;
             }
-            else if (ss[0] == 0xFE && ss[1] == 0xFF && ss[2] == 0x00)
+            else if (ss[0] == 0xFE && ss[1] == 0xFF)
             {
                 reVal = Encoding.BigEndianUnicode;
             }
-            else if (ss[0] == 0xFF && ss[1] == 0xFE && ss[2] == 0x41)
+            else if (ss[0] == 0xFF && ss[1] == 0xFE)
             {
                 reVal = Encoding.Unicode;
             }
@@ -443,7 +448,7 @@ namespace SolmeRo
                 it.BackColor = Color.White;
                 if (curindex < it.Index)
                 {
-                    if (it.SubItems[1].Text.IndexOf(txt.Trim().ToLower()) != -1)
+                    if (it.SubItems[1].Text.ToLower().IndexOf(txt.Trim().ToLower()) != -1)
                     {
                         curindex = it.Index;
                         it.EnsureVisible();
@@ -466,10 +471,11 @@ namespace SolmeRo
         {
             bool isfind = false;
             ListViewItem item = new ListViewItem();
-            for (int i = curindex; i >= 0; i--)
+            // Rows deleted since the last match can leave curindex past the end of the list.
+            for (int i = Math.Min(curindex, lv_content.Items.Count - 1); i >= 0; i--)
             {
                 lv_content.Items[i].BackColor = Color.White;
-                if (curindex > lv_content.Items[i].Index && lv_content.Items[i].SubItems[1].Text.IndexOf(txt.Trim().ToLower()) != -1)
+                if (curindex > lv_content.Items[i].Index && lv_content.Items[i].SubItems[1].Text.ToLower().IndexOf(txt.Trim().ToLower()) != -1)
                 {
                     curindex = lv_content.Items[i].Index;
                     lv_content.Items[lv_content.Items[i].Index].BackColor = Color.Red;
@@ -567,6 +573,7 @@ namespace SolmeRo
                     }
                 }
             }
+            sr.Close();
             //全部评论遍历表情删除
             foreach (ListViewItem item in lv_content.Items)
             {
@@ -610,6 +617,7 @@ namespace SolmeRo
                     }
                 }
             }
+            sr.Close();
             // Checked only after the emoticon file has been read, so a bad path fails before the
             // empty-list message.
             int count = lv_content.Items.Count;
@@ -638,7 +646,7 @@ namespace SolmeRo
                     }
                 }
             }
-            MessageBox.Show("成功添加"+Convert.ToInt32(bl)+"个表情");
+            MessageBox.Show("成功添加"+li.Count+"个表情");
         }
         //随机获取一个表情
         private string getrandomface(ArrayList ar)
@@ -657,7 +665,7 @@ namespace SolmeRo
             List<int> result = new List<int>();
             int rValue = 0;
             Random random = new Random();
-            for (int i = 0; i < count;)
+            for (int i = 0; i < count && i < max - min;)
             {
                 rValue = random.Next(min, max);
                 if (result.Contains(rValue)) continue;
@@ -757,10 +765,10 @@ namespace SolmeRo
             {
                 return;
             }
+            // The pool starts from the rows now in the list and is refilled from them when empty.
+            arlist.Clear();
             while (n > 0)
             {
-                // The pool is refilled only when empty, so entries left by an earlier operation
-                // are drawn first.
                 if (arlist.Count == 0)
                 {
                     arlist.Clear();
@@ -936,9 +944,9 @@ namespace SolmeRo
             System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
             // A null resolver keeps the XML load from fetching any external resource.
             doc.XmlResolver = null;
-            doc.Load(System.Environment.CurrentDirectory + "\\UpdateList.xml");
-            // Takes the first LastUpdateTime and Version elements of UpdateList.xml in the current
-            // directory and appends them to the window title.
+            doc.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UpdateList.xml"));
+            // Takes the first LastUpdateTime and Version elements of UpdateList.xml beside the
+            // program and appends them to the window title.
             ver = "最近更新：" + doc.DocumentElement.GetElementsByTagName("LastUpdateTime")[0].InnerText;
             ver += "  主程序版本：" + doc.DocumentElement.GetElementsByTagName("Version")[0].InnerText;
             this.Text += ver;

@@ -41,7 +41,7 @@ namespace SolmeRo
             Form1 frm1 = (Form1)this.Owner;
             if (item != null)
             {
-                frm1.tihuang(item,this.txt_searchtxt.Text,this.txt_tihuang.Text);
+                frm1.tihuang(item,this.txt_searchtxt.Text.Trim(),this.txt_tihuang.Text);
             }
         }
         //替换全部

@@ -55,6 +55,11 @@ namespace SolmeRo.Tests
                     Ui.Answer(() => Ui.Click(d, "btn_add"), Ui.Ok);
                     added = Ui.Texts(f);
                     Ui.Click(d, "btn_remove");
+                    // More than there are rows gives each row one.
+                    Ui.Find<NumericUpDown>(d, "nud_count").Value = 5;
+                    Ui.Answer(() => Ui.Click(d, "btn_add"), Ui.Ok);
+                    Assert.All(Ui.Texts(f), t => Assert.Equal(4, t.Length));
+                    Ui.Click(d, "btn_remove");
                     d.Close();
                 });
                 Assert.Equal(new[] { "a", "b", "c" }, Ui.Texts(f));
@@ -69,7 +74,12 @@ namespace SolmeRo.Tests
         {
             Ui.With(f =>
             {
-                Ui.Add(f, "a", "b");
+                // Removing duplicates leaves every row in the draw pool; a row deleted after it
+                // is not copied back.
+                Ui.Add(f, "a", "b", "c");
+                Ui.Click(f, "btn_qcf");
+                Ui.List(f).Items[2].Selected = true;
+                Ui.Answer(() => Ui.Menu(f, "删除ToolStripMenuItem"), Ui.Ok);
                 Ui.Answer(() => Ui.Click(f, "btn_buliang"), d =>
                 {
                     Ui.Find<NumericUpDown>(d, "nud_count").Value = 3;

@@ -32,10 +32,14 @@ namespace SolmeRo.Tests
         {
             string utf16 = Write(Encoding.Unicode.GetPreamble().Concat(Encoding.Unicode.GetBytes("說話\r\n")).ToArray());
             string truncated = Write(new byte[] { 0x61, 0x62, 0xE4, 0xB8 });
+            string exported = Path.Combine(Path.GetTempPath(), "solmero-export-" + System.Guid.NewGuid() + ".txt");
             Ui.With(f =>
             {
                 Ui.Answer(() => Ui.Click(f, "btn_txtin"), Ui.File(utf16));
                 Assert.Equal(new[] { "1|说话|2" }, Ui.Rows(f));
+                // Export writes in the encoding the import found.
+                Ui.Answer(() => Ui.Click(f, "btn_outtxt"), Ui.File(exported), Ui.Ok);
+                Assert.Equal(Encoding.Unicode.GetPreamble(), File.ReadAllBytes(exported).Take(2));
                 // The second window is the 导入失败 message.
                 Ui.Answer(() => Ui.Click(f, "btn_txtin"), Ui.File(truncated), Ui.Ok);
                 Ui.Answer(() => Ui.Click(f, "btn_txtin"), d => d.Close());
@@ -43,6 +47,7 @@ namespace SolmeRo.Tests
             });
             File.Delete(utf16);
             File.Delete(truncated);
+            File.Delete(exported);
         }
     }
 }
