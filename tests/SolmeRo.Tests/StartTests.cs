@@ -43,8 +43,14 @@ namespace SolmeRo.Tests
             });
             Assert.True(flashed);
             Assert.Equal(new[] { "第一条", "second" }, File.ReadAllLines(save));
-            // Closed while the save message flashes, the thread first finishes its catch loop.
-            Assert.True(th.Join(15000));
+            // Closed while the save message flashes, the thread first finishes its catch loop;
+            // this thread keeps processing messages, so a call it was making can return.
+            DateTime stop = DateTime.Now.AddSeconds(15);
+            while (!th.Join(20) && DateTime.Now < stop)
+            {
+                Application.DoEvents();
+            }
+            Assert.False(th.IsAlive);
         }
     }
 }
