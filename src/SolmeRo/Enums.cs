@@ -1,8 +1,3 @@
-using System.Windows.Forms;
-using System.Web.UI;
-using Microsoft.VisualBasic.CompilerServices;
-
-
 public enum FileExistsAction
 {
     Overwrite,
