@@ -42,7 +42,7 @@ namespace SolmeRo
             this.lb_counttext = new System.Windows.Forms.Label();
             this.btn_addnr = new System.Windows.Forms.Button();
             this.lb_count = new System.Windows.Forms.Label();
-            this.button2 = new System.Windows.Forms.Button();
+            this.btn_removeword = new System.Windows.Forms.Button();
             this.btn_buliang = new System.Windows.Forms.Button();
             this.btn_search = new System.Windows.Forms.Button();
             this.btn_face = new System.Windows.Forms.Button();
@@ -183,7 +183,7 @@ namespace SolmeRo
             this.splitContainer3.Panel1.Controls.Add(this.lb_counttext);
             this.splitContainer3.Panel1.Controls.Add(this.btn_addnr);
             this.splitContainer3.Panel1.Controls.Add(this.lb_count);
-            this.splitContainer3.Panel1.Controls.Add(this.button2);
+            this.splitContainer3.Panel1.Controls.Add(this.btn_removeword);
             this.splitContainer3.Panel1.Controls.Add(this.btn_buliang);
             this.splitContainer3.Panel1.Controls.Add(this.btn_search);
             this.splitContainer3.Panel1.Controls.Add(this.btn_face);
@@ -257,16 +257,16 @@ namespace SolmeRo
             this.lb_count.TabIndex = 2;
             this.lb_count.Text = "--";
             // 
-            // button2
+            // btn_removeword
             // 
-            this.button2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button2.Location = new System.Drawing.Point(2, 141);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(93, 26);
-            this.button2.TabIndex = 6;
-            this.button2.Text = "去掉特殊符号";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btn_removeword.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btn_removeword.Location = new System.Drawing.Point(2, 141);
+            this.btn_removeword.Name = "btn_removeword";
+            this.btn_removeword.Size = new System.Drawing.Size(93, 26);
+            this.btn_removeword.TabIndex = 6;
+            this.btn_removeword.Text = "去掉特殊符号";
+            this.btn_removeword.UseVisualStyleBackColor = true;
+            this.btn_removeword.Click += new System.EventHandler(this.btn_removeword_Click);
             // 
             // btn_buliang
             // 
@@ -288,7 +288,7 @@ namespace SolmeRo
             this.btn_search.TabIndex = 4;
             this.btn_search.Text = "查找替换";
             this.btn_search.UseVisualStyleBackColor = true;
-            this.btn_search.Click += new System.EventHandler(this.button6_Click);
+            this.btn_search.Click += new System.EventHandler(this.btn_search_Click);
             // 
             // btn_face
             // 
@@ -525,7 +525,7 @@ namespace SolmeRo
         private System.Windows.Forms.Label lb_counttext;
         private System.Windows.Forms.Button btn_addnr;
         private System.Windows.Forms.Label lb_count;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btn_removeword;
         private System.Windows.Forms.Button btn_buliang;
         private System.Windows.Forms.Button btn_search;
         private System.Windows.Forms.Button btn_face;

@@ -54,7 +54,7 @@ namespace SolmeRo
         /// Window size saved before compact mode so btn_min_Click can restore it.
         /// </summary>
         int oldheight = 0;
-        int oldweight = 0;
+        int oldwidth = 0;
         string ver = "";
         public Form1()
         {
@@ -80,11 +80,11 @@ namespace SolmeRo
             // adds the three columns.
             if (lv_content.Columns.Count == 3)
             {
-                setlvsiez();
+                setlvsize();
             }
         }
         //设置列表宽度
-        private void setlvsiez()
+        private void setlvsize()
         {
             lv_content.Columns[0].Width = 40;
             // The content column takes the list width minus 105, leaving room for the two 40-pixel
@@ -241,7 +241,7 @@ namespace SolmeRo
                     {
                         // Detects the encoding once from the raw bytes and stores it in the en
                         // field, which later sets the export encoding.
-                        en = GetType(f);
+                        en = GetEncoding(f);
                     }
                     StreamReader sr = new StreamReader(path, en);  
                     string str = "";
@@ -289,7 +289,7 @@ namespace SolmeRo
          
         }
         //判断编码
-        private System.Text.Encoding GetType(FileStream fs)
+        private System.Text.Encoding GetEncoding(FileStream fs)
         {
             System.Text.Encoding reVal = Encoding.Default;
 
@@ -431,7 +431,7 @@ namespace SolmeRo
             }
         }
         //查询
-        private void button6_Click(object sender, EventArgs e)
+        private void btn_search_Click(object sender, EventArgs e)
         {
             
             search s = new search();
@@ -549,7 +549,7 @@ namespace SolmeRo
             // encoding used for export.
             System.Text.Encoding en = null;
             FileStream f = new FileStream(faceurl, FileMode.Open, FileAccess.Read);
-            en = GetType(f);
+            en = GetEncoding(f);
             f.Close();
             StreamReader sr = new StreamReader(faceurl, en);
             string str = "";
@@ -593,7 +593,7 @@ namespace SolmeRo
             ArrayList al = new ArrayList();
             System.Text.Encoding en = null;
             FileStream f = new FileStream(faceurl, FileMode.Open, FileAccess.Read);
-            en = GetType(f);
+            en = GetEncoding(f);
             f.Close();
             StreamReader sr = new StreamReader(faceurl, en);
             string str = "";
@@ -785,7 +785,7 @@ namespace SolmeRo
             lb_count.Text = lv_content.Items.Count.ToString();
         }
         //去掉一些内容
-        private void button2_Click(object sender, EventArgs e)
+        private void btn_removeword_Click(object sender, EventArgs e)
         {
             WordYC w = new WordYC();
             w.Show(this);
@@ -960,7 +960,7 @@ namespace SolmeRo
             if (btn_min.Text == "精简模式")
             {
                 oldheight = this.Height;
-                oldweight = this.Width;
+                oldwidth = this.Width;
                 this.WindowState = FormWindowState.Normal;
                 this.Height = 200;
                 this.Width = 600;
@@ -971,7 +971,7 @@ namespace SolmeRo
             else
             {
                 this.Height = oldheight;
-                this.Width = oldweight;
+                this.Width = oldwidth;
                 btn_min.Text = "精简模式";
                 splitContainer3.Panel1Collapsed = false;
                 splitContainer4.Panel2Collapsed = false;

@@ -51,8 +51,8 @@ namespace SolmeRo
             // Both boxes must be non-empty, so replace-all never replaces with an empty string.
             if (!string.IsNullOrEmpty(this.txt_tihuang.Text) && !string.IsNullOrEmpty(this.txt_searchtxt.Text))
             {
-                int reult = frm1.tihuangall(this.txt_searchtxt.Text, this.txt_tihuang.Text);
-                MessageBox.Show("成功替换" + reult.ToString() + "条记录");
+                int result = frm1.tihuangall(this.txt_searchtxt.Text, this.txt_tihuang.Text);
+                MessageBox.Show("成功替换" + result.ToString() + "条记录");
             }
         }
 

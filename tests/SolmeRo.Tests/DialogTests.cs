@@ -98,7 +98,7 @@ namespace SolmeRo.Tests
             Ui.With(f =>
             {
                 Ui.Add(f, "a!b!", "!c");
-                Ui.Click(f, "button2");
+                Ui.Click(f, "btn_removeword");
                 WordYC d = f.OwnedForms.OfType<WordYC>().Single();
                 Ui.Click(d, "btn_remove");
                 Assert.Equal(new[] { "a!b!", "!c" }, Ui.Texts(f));
