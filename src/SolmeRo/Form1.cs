@@ -122,7 +122,7 @@ namespace SolmeRo
             {
 
                 ListViewItem curitem = (ListViewItem)getrandomone();
-                ListViewItem item = new ListViewItem(new string[] { (j + 1).ToString(), curitem.SubItems[1].Text.ToString(), curitem.SubItems[2].Text.ToString() }, 0);
+                ListViewItem item = new ListViewItem(new string[] { (j + 1).ToString(), curitem.SubItems[1].Text, curitem.SubItems[2].Text }, 0);
                 lv_content.Items.Add(item);
             }
         }
@@ -134,8 +134,7 @@ namespace SolmeRo
             {
                 int min = 0;
                 int max = arlist.Count;
-                int i = 0;
-                i = seed.Next(min, max);
+                int i = seed.Next(min, max);
                 randomone = arlist[i];
                 arlist.Remove(arlist[i]);
                 return randomone;
@@ -155,16 +154,13 @@ namespace SolmeRo
         /// </summary>
         private void qcf()
         {
-            ArrayList ar = new ArrayList();
             arlist.Clear();
-            ar.Clear();
 
             for (int i = 0; i < lv_content.Items.Count; i++)
             {
                 // arlist keeps a fixed copy of the items, so removing items from the view while
                 // looping does not shift the indexes being compared.
                 arlist.Add(lv_content.Items[i]);
-                ar.Add(lv_content.Items[i]);
             }
             for (int i = 0; i < arlist.Count; i++)
             {
@@ -211,9 +207,9 @@ namespace SolmeRo
  
         private void txt_input_KeyDown(object sender, KeyEventArgs e)
         {
-            // KeyValue 13 is the Enter key. Unlike the button path, this stores the trimmed text,
+            // Unlike the button path, Enter stores the trimmed text,
             // so line breaks left in the multiline box do not reach the list.
-            if (e.KeyValue == 13 && !string.IsNullOrEmpty(txt_input.Text.Replace("\r\n", "")))
+            if (e.KeyCode == Keys.Enter && !string.IsNullOrEmpty(txt_input.Text.Replace("\r\n", "")))
             {
                 ListViewItem item = new ListViewItem(new string[] { (lv_content.Items.Count + 1).ToString(), txt_input.Text.Trim(), txt_input.Text.Trim().Length.ToString() }, 0);
                 lv_content.Items.Add(item);
@@ -234,7 +230,7 @@ namespace SolmeRo
                 op.Filter = "文本文件(*.txt)|*.txt";
                 op.ShowDialog();
                 // A cancelled dialog leaves FileName empty, and the import is then skipped.
-                path = op.FileName.ToString();
+                path = op.FileName;
                 if (!string.IsNullOrEmpty(path))
                 {
                     using (FileStream f = new FileStream(path, FileMode.Open, FileAccess.Read))
@@ -245,7 +241,6 @@ namespace SolmeRo
                     }
                     StreamReader sr = new StreamReader(path, en);  
                     string str = "";
-                    string tempstr = "";
                     int rows = 0;
                     // A first reader counts the lines so the second reader can loop a fixed number
                     // of times.
@@ -260,15 +255,14 @@ namespace SolmeRo
                     {
                         if ((str = sr.ReadLine()) != null)
                         {
-                            tempstr = str;
                             // Only zero-length lines are skipped. A line of spaces is kept and,
                             // once trimmed, becomes an empty item.
-                            if (tempstr.Length > 0)
+                            if (str.Length > 0)
                             {
                                 // Text is trimmed and converted to Simplified Chinese through the
                                 // VisualBasic StrConv helper with locale 0. The count column takes
                                 // the untrimmed line length.
-                                ListViewItem item = new ListViewItem(new string[] { (lv_content.Items.Count + 1).ToString(), Microsoft.VisualBasic.Strings.StrConv(tempstr.Trim(), Microsoft.VisualBasic.VbStrConv.SimplifiedChinese, 0), tempstr.Length.ToString() }, 0);
+                                ListViewItem item = new ListViewItem(new string[] { (lv_content.Items.Count + 1).ToString(), Microsoft.VisualBasic.Strings.StrConv(str.Trim(), Microsoft.VisualBasic.VbStrConv.SimplifiedChinese, 0), str.Length.ToString() }, 0);
                                 lv_content.Items.Add(item);
                             }
                         }
@@ -376,7 +370,7 @@ namespace SolmeRo
                     SaveFileDialog op = new SaveFileDialog();
                     op.Filter = "文本文件(*.txt)|*.txt";
                     op.ShowDialog();
-                    path = op.FileName.ToString();
+                    path = op.FileName;
                     if (!string.IsNullOrEmpty(path))
                     {
                         if (en == null)
@@ -388,7 +382,7 @@ namespace SolmeRo
                         StreamWriter sw = new StreamWriter(path, false, en);
                         foreach (ListViewItem item in lv_content.Items)
                         {
-                            sw.WriteLine(item.SubItems[1].Text.ToString().Replace("\r\n", ""));
+                            sw.WriteLine(item.SubItems[1].Text.Replace("\r\n", ""));
                         }
                         sw.Close();
                         sw.Dispose();
@@ -452,7 +446,7 @@ namespace SolmeRo
                     {
                         curindex = it.Index;
                         it.EnsureVisible();
-                        lv_content.Items[it.Index].BackColor = Color.Red;
+                        it.BackColor = Color.Red;
                         item = it;
                         isfind = true;
                         break;
@@ -478,7 +472,7 @@ namespace SolmeRo
                 if (curindex > lv_content.Items[i].Index && lv_content.Items[i].SubItems[1].Text.ToLower().IndexOf(txt.Trim().ToLower()) != -1)
                 {
                     curindex = lv_content.Items[i].Index;
-                    lv_content.Items[lv_content.Items[i].Index].BackColor = Color.Red;
+                    lv_content.Items[i].BackColor = Color.Red;
                     isfind = true;
                     lv_content.Items[i].EnsureVisible();
                     item = lv_content.Items[i];
@@ -553,7 +547,6 @@ namespace SolmeRo
             f.Close();
             StreamReader sr = new StreamReader(faceurl, en);
             string str = "";
-            string tempstr = "";
             int rows = 0;
             StreamReader sr1 = new StreamReader(faceurl, en);
 
@@ -566,10 +559,9 @@ namespace SolmeRo
             {
                 if ((str = sr.ReadLine()) != null)
                 {
-                    tempstr = str;
-                    if (tempstr.Length > 0)
+                    if (str.Length > 0)
                     {
-                        al.Add(tempstr);
+                        al.Add(str);
                     }
                 }
             }
@@ -597,7 +589,6 @@ namespace SolmeRo
             f.Close();
             StreamReader sr = new StreamReader(faceurl, en);
             string str = "";
-            string tempstr = "";
             int rows = 0;
             StreamReader sr1 = new StreamReader(faceurl, en);
 
@@ -610,10 +601,9 @@ namespace SolmeRo
             {
                 if ((str = sr.ReadLine()) != null)
                 {
-                    tempstr = str;
-                    if (tempstr.Length > 0)
+                    if (str.Length > 0)
                     {
-                        al.Add(tempstr);
+                        al.Add(str);
                     }
                 }
             }
@@ -688,7 +678,7 @@ namespace SolmeRo
             StringBuilder sb = new StringBuilder();
             foreach(ListViewItem item in lv_content.Items)
             {
-                sb.AppendLine(item.SubItems[1].Text.ToString().Replace("\r\n", ""));
+                sb.AppendLine(item.SubItems[1].Text.Replace("\r\n", ""));
             }
             return sb.ToString();
         }
@@ -778,7 +768,7 @@ namespace SolmeRo
                     }
                 }
                 ListViewItem curitem = (ListViewItem)getrandomone();
-                ListViewItem item = new ListViewItem(new string[] { (lv_content.Items.Count + 1).ToString(), curitem.SubItems[1].Text.ToString(), curitem.SubItems[2].Text.ToString() }, 0);
+                ListViewItem item = new ListViewItem(new string[] { (lv_content.Items.Count + 1).ToString(), curitem.SubItems[1].Text, curitem.SubItems[2].Text }, 0);
                 lv_content.Items.Add(item);
                 n--;
             }
@@ -856,13 +846,10 @@ namespace SolmeRo
             // A the first two are marked and the count is 2. Marks from earlier runs are not
             // cleared here.
             int result = 0;
-            ArrayList ar = new ArrayList();
             arlist.Clear();
-            ar.Clear();
             for (int i = 0; i < lv_content.Items.Count; i++)
             {
                 arlist.Add(lv_content.Items[i]);
-                ar.Add(lv_content.Items[i]);
             }
             for (int i = 0; i < arlist.Count; i++)
             {

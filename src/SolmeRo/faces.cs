@@ -15,7 +15,7 @@ namespace SolmeRo
             OpenFileDialog op = new OpenFileDialog();
             op.Filter = "文本文件(*.txt)|*.txt";
             op.ShowDialog();
-            this.txt_faceurl.Text = op.FileName.ToString();
+            this.txt_faceurl.Text = op.FileName;
         }
         //添加表情
         private void btn_add_Click(object sender, EventArgs e)
